@@ -31,9 +31,8 @@ public class lastinput : CarExternalInput {
 			else if (t.phase != TouchPhase.Ended && SagButon.HitTest(t.position)) {
 				m_CarControl.steerInput = 1;
 			}
+			if ( t.phase == TouchPhase.Began && returnbuton.HitTest(t.position) ) Application.LoadLevel(0);
 		}
-		// Only the last touch read by the loop is tested, and only on the frame it begins.
-		if ( t.phase == TouchPhase.Began && returnbuton.HitTest(t.position) ) Application.LoadLevel(0);
 
 	}
 }
