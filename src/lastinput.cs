@@ -16,9 +16,8 @@ public class lastinput : CarExternalInput {
 		// Zeroed every frame, so inputs last only while a button is held.
 		m_CarControl.steerInput = 0;
 		m_CarControl.motorInput = 0;
-		Touch t = default(Touch);
 		for (var i = 0; i < Input.touchCount; i++) {
-			t = Input.GetTouch(i);
+			var t = Input.GetTouch(i);
 			if (t.phase != TouchPhase.Ended && Gazzz.HitTest(t.position)) {
 				m_CarControl.motorInput = 1;
 			}
